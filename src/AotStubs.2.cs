@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// reflection wrappers; none of these bodies is meant to run, and every local starts null or
     /// default.
     /// </summary>
-    [Preserve] public class AotStubs
+    [Preserve] public partial class AotStubs
     {
         [Preserve] public static void UnityEngine_Renderer_sharedMaterials()
         {
