@@ -62,6 +62,7 @@ namespace Tests
         {
             if ((Wrapper(kept, "Instance") ?? Wrapper(kept, "Static")) is not GenericInstanceType closed)
             {
+                // The non-generic ReflectionInvoker (object_ToString) has nothing to close over.
                 return;
             }
             var expected = new List<TypeReference>();
