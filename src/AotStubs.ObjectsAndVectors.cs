@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
         [Preserve] public static void UnityEngine_Vector2_ctor()
         {
-            float s1 = default(float);
-            float s2 = default(float);
-            new Vector2(s1, s2);
+            float aParam0 = default(float);
+            float aParam1 = default(float);
+            new Vector2(aParam0, aParam1);
         }
 
         [Preserve] public static void UnityEngine_Transform_position()
@@ -97,22 +97,22 @@ namespace Unity.VisualScripting.Generated.Aot
 
         [Preserve] public static void UnityEngine_Vector3_ctor()
         {
-            float s1 = default(float);
-            float s2 = default(float);
-            float s3 = default(float);
-            new Vector3(s1, s2, s3);
+            float aParam0 = default(float);
+            float aParam1 = default(float);
+            float aParam2 = default(float);
+            new Vector3(aParam0, aParam1, aParam2);
         }
 
         [Preserve]
         public static void UnityEngine_Random_Range()
         {
-            float s1 = default(float);
-            float s2 = default(float);
-            UnityEngine.Random.Range(s1, s2);
+            float aParam0 = default(float);
+            float aParam1 = default(float);
+            UnityEngine.Random.Range(aParam0, aParam1);
             // The invoker's generic arguments are the two float parameters followed by the float
             // result.
             var invoker = new StaticFunctionInvoker<float, float, float>(null);
-            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null, aParam0, aParam1);
             // Both Invoke overloads are referenced, the one with typed arguments and the one
             // without, so that each survives in the build.
             invoker.Invoke(null);
@@ -140,12 +140,12 @@ namespace Unity.VisualScripting.Generated.Aot
 
         [Preserve] public static void UnityEngine_GameObject_Destroy()
         {
-            UnityEngine.Object s1 = default(UnityEngine.Object);
-            UnityEngine.Object.Destroy(s1);
+            UnityEngine.Object aParam0 = default(UnityEngine.Object);
+            UnityEngine.Object.Destroy(aParam0);
             // Destroy returns nothing, so it uses an action invoker whose single type argument is
             // the parameter type.
             var invoker = new StaticActionInvoker<UnityEngine.Object>(null);
-            invoker.Invoke(null, s1);
+            invoker.Invoke(null, aParam0);
             invoker.Invoke(null);
         }
 
