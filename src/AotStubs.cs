@@ -9,7 +9,6 @@ namespace Unity.VisualScripting.Generated.Aot
     {
 #pragma warning disable CS0162 // Unreachable code detected.
 #pragma warning disable CS0168 // Variable is declared but never used.
-#pragma warning disable CS0219 // Variable is assigned but its value is never used.
 #pragma warning disable IDE0059 // Value assigned to symbol is never used.
         /// <summary>
         /// Every stub here is marked with PreserveAttribute so Unity's managed code stripping keeps
